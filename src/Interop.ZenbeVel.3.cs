@@ -166,6 +166,12 @@ namespace ZenbeVel {
 		[DispId(1610809770)]
 		short Str_Int([In, Out, MarshalAs(UnmanagedType.BStr)] ref string a);
 	}
+
+	[Guid("9E029DCE-889F-48A1-B7BA-D8C48CEF2768")]
+	[CoClass(typeof(TelriViaClass))]
+	[ComImport()]
+	public interface TelriVia : _TelriVia, __TelriVia_Event {
+	}
 	
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("9C700F20-A131-4ED4-8391-D0EFBA48056B")]
@@ -204,6 +210,28 @@ namespace ZenbeVel {
 		[DispId(8)]
 		[PreserveSig()]
 		void CD([In, Out] ref bool CDValue);
+	}
+
+	[ComEventInterface(typeof(__TelriVia), typeof(__TelriVia_EventProvider))]
+	[TypeLibType(TypeLibTypeFlags.FHidden)]
+	[ComVisible(false)]
+	public interface __TelriVia_Event {
+		
+		event __TelriVia_XiaHengEventHandler XiaHeng;
+
+		event __TelriVia_RFIDChangEventHandler RFIDChang;
+
+		event __TelriVia_ValueChangEventHandler ValueChang;
+
+		event __TelriVia_NoCommEventHandler NoComm;
+
+		event __TelriVia_HaCommEventHandler HaComm;
+
+		event __TelriVia_CTSEventHandler CTS;
+
+		event __TelriVia_DSREventHandler DSR;
+
+		event __TelriVia_CDEventHandler CD;
 	}
 
 	[ComVisible(false)]

@@ -472,6 +472,29 @@ namespace ZenbeVel
 			}
 		}
 
+		public void Finalize()
+		{
+			lock (this)
+			{
+				try
+				{
+					if (m_ConnectionPoint != null)
+					{
+						int count = m_aEventSinkHelpers.Count;
+						for (int i = 0; i < count; i++)
+						{
+							__TelriVia_SinkHelper helper = (__TelriVia_SinkHelper)m_aEventSinkHelpers[i];
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+						}
+						Marshal.ReleaseComObject(m_ConnectionPoint);
+					}
+				}
+				catch (Exception)
+				{
+				}
+			}
+		}
+
 		public void Dispose()
 		{
 			// Calls Finalize directly and then tells the garbage collector not to run this

@@ -101,5 +101,21 @@ namespace ZenbeVel
         public virtual extern string ReadFromIni([MarshalAs(UnmanagedType.BStr)] string filename, [MarshalAs(UnmanagedType.BStr)] string Section, [MarshalAs(UnmanagedType.BStr)] string Key);
         [DispId(0x6003019a), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern string JieMiStr([MarshalAs(UnmanagedType.BStr)] string str);
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TelriVia_XiaHengEventHandler XiaHeng;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TelriVia_RFIDChangEventHandler RFIDChang;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TelriVia_ValueChangEventHandler ValueChang;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TelriVia_NoCommEventHandler NoComm;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TelriVia_HaCommEventHandler HaComm;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TelriVia_CTSEventHandler CTS;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TelriVia_DSREventHandler DSR;
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __TelriVia_CDEventHandler CD;
     }
 }
