@@ -3,7 +3,7 @@ namespace ZenbeVel
 	using System.Runtime.InteropServices;
 	
 	
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.GuidAttribute("014C5BC2-CFBA-484E-BC83-A9304D9297AC")]
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.ComConversionLossAttribute()]
