@@ -50,16 +50,10 @@ namespace ZenbeVel
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint connectionPoint = null;
 			// The interface ID of the event interface whose connection point is requested. It must
 			// match the ID the component publishes, or no connection point is found.
-			Guid eventsGuid = new Guid(new byte[]
-			{
-				32, 15, 112, 156, 49, 161, 212, 78,
-				131, 145, 208, 239, 186, 72, 5, 107
-			});
-			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			m_ConnectionPoint = connectionPoint;
+			Guid eventsGuid = typeof(__TelriVia).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -77,11 +71,9 @@ namespace ZenbeVel
 					// handlers mean two connections. Adding the same delegate twice also makes two
 					// helpers, and each one needs its own remove.
 					__TelriVia_SinkHelper helper = new __TelriVia_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(helper, out cookie);
 					// The cookie is the only handle Unadvise accepts, so it is stored with the
 					// helper for the remove accessor.
-					helper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 					helper.m_XiaHengDelegate = value;
 					m_aEventSinkHelpers.Add(helper);
 				}
@@ -139,9 +131,7 @@ namespace ZenbeVel
 						Init();
 					}
 					__TelriVia_SinkHelper helper = new __TelriVia_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(helper, out cookie);
-					helper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 					helper.m_RFIDChangDelegate = value;
 					m_aEventSinkHelpers.Add(helper);
 				}
@@ -189,9 +179,7 @@ namespace ZenbeVel
 						Init();
 					}
 					__TelriVia_SinkHelper helper = new __TelriVia_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(helper, out cookie);
-					helper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 					// Only the ValueChang field is set on this helper, which is how the ValueChang
 					// remove accessor tells it apart from the helpers of other events.
 					helper.m_ValueChangDelegate = value;
@@ -238,9 +226,7 @@ namespace ZenbeVel
 						Init();
 					}
 					__TelriVia_SinkHelper helper = new __TelriVia_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(helper, out cookie);
-					helper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 					// Each helper carries one event's delegate, so a handler subscribed to NoComm
 					// and HaComm holds two entries in the list.
 					helper.m_NoCommDelegate = value;
@@ -287,9 +273,7 @@ namespace ZenbeVel
 						Init();
 					}
 					__TelriVia_SinkHelper helper = new __TelriVia_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(helper, out cookie);
-					helper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 					// The delegate is attached after Advise, once the cookie is stored, and only
 					// then is the helper added to the list.
 					helper.m_HaCommDelegate = value;
@@ -336,9 +320,7 @@ namespace ZenbeVel
 						Init();
 					}
 					__TelriVia_SinkHelper helper = new __TelriVia_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(helper, out cookie);
-					helper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 					helper.m_CTSDelegate = value;
 					m_aEventSinkHelpers.Add(helper);
 				}
@@ -385,9 +367,7 @@ namespace ZenbeVel
 						Init();
 					}
 					__TelriVia_SinkHelper helper = new __TelriVia_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(helper, out cookie);
-					helper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 					helper.m_DSRDelegate = value;
 					m_aEventSinkHelpers.Add(helper);
 				}
@@ -434,9 +414,7 @@ namespace ZenbeVel
 						Init();
 					}
 					__TelriVia_SinkHelper helper = new __TelriVia_SinkHelper();
-					int cookie = 0;
-					m_ConnectionPoint.Advise(helper, out cookie);
-					helper.m_dwCookie = cookie;
+					m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
 					helper.m_CDDelegate = value;
 					m_aEventSinkHelpers.Add(helper);
 				}
