@@ -39,9 +39,9 @@ namespace ZenbeVel {
         /// </summary>
         public int m_dwCookie;
         
-        public void XiaHeng(string firstText, string secondText, float number) {
+        public void XiaHeng(string ShangHengtime, string XiaHengtime, float MaxValue) {
             if ((this.m_XiaHengDelegate != null)) {
-                this.m_XiaHengDelegate(firstText, secondText, number);
+                this.m_XiaHengDelegate(ShangHengtime, XiaHengtime, MaxValue);
                 return;
             }
         }
